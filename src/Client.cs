@@ -861,6 +861,79 @@ namespace GalmeNo
             return CallST014(restr, req);
         }
 
+        public RespST015 ST015_CodiceFiscaleBeneficiario(string comuneIstat, string codiceFiscaleBeneficiario,
+            string idOperatore, string idUfficio)
+        {
+            // The SIUSS calls take operator and office last, as strings, through
+            // ReqRestrizioniAccesso2 like ST013.
+            ReqST015_CodiceFiscaleBeneficiario req = new ReqST015_CodiceFiscaleBeneficiario(comuneIstat, codiceFiscaleBeneficiario);
+
+            ReqRestrizioniAccesso2 restr = new ReqRestrizioniAccesso2(idOperatore, idUfficio);
+
+            return CallST015(restr, req);
+        }
+
+        public RespST015 ST015_ProtDSUAnte2015(string comuneIstat, string anno, string numero,
+            string idOperatore, string idUfficio)
+        {
+            ReqST015_ProtDSUAnte2015 req = new ReqST015_ProtDSUAnte2015(comuneIstat, anno, numero);
+
+            ReqRestrizioniAccesso2 restr = new ReqRestrizioniAccesso2(idOperatore, idUfficio);
+
+            return CallST015(restr, req);
+        }
+
+        public RespST015 ST015_ProtDSUDal2015(string comuneIstat, string protocolloDSUDal2015,
+            string idOperatore, string idUfficio)
+        {
+            ReqST015_ProtDSUDal2015 req = new ReqST015_ProtDSUDal2015(comuneIstat, protocolloDSUDal2015);
+
+            ReqRestrizioniAccesso2 restr = new ReqRestrizioniAccesso2(idOperatore, idUfficio);
+
+            return CallST015(restr, req);
+        }
+
+        public RespST016 ST016_CodiceAnonimoBeneficiario(string comuneIstat, string codiceAnonimoBeneficiario,
+            string idOperatore, string idUfficio)
+        {
+            ReqST016_CodiceAnonimoBeneficiario req = new ReqST016_CodiceAnonimoBeneficiario(comuneIstat, codiceAnonimoBeneficiario);
+
+            ReqRestrizioniAccesso2 restr = new ReqRestrizioniAccesso2(idOperatore, idUfficio);
+
+            return CallST016(restr, req);
+        }
+
+        public RespST017 ST017_CodiceFiscale(string comuneIstat, string codiceFiscale, string anno,
+            string idOperatore, string idUfficio)
+        {
+            ReqST017_CodiceFiscale req = new ReqST017_CodiceFiscale(comuneIstat, codiceFiscale, anno);
+
+            ReqRestrizioniAccesso2 restr = new ReqRestrizioniAccesso2(idOperatore, idUfficio);
+
+            return CallST017(restr, req);
+        }
+
+        public void ST018_Flusso(string comuneIstat, SIUSSPsPsaSina.Resp flusso,
+            string idOperatore, string idUfficio)
+        {
+            // The flow calls return nothing. A recognised gateway error still raises its exception.
+            ReqST018_Flusso req = new ReqST018_Flusso(comuneIstat, flusso);
+
+            ReqRestrizioniAccesso2 restr = new ReqRestrizioniAccesso2(idOperatore, idUfficio);
+
+            CallST018(restr, req);
+        }
+
+        public void ST019_Flusso(string comuneIstat, SIUSSSinba.Resp flusso,
+            string idOperatore, string idUfficio)
+        {
+            ReqST019_Flusso req = new ReqST019_Flusso(comuneIstat, flusso);
+
+            ReqRestrizioniAccesso2 restr = new ReqRestrizioniAccesso2(idOperatore, idUfficio);
+
+            CallST019(restr, req);
+        }
+
         public RespST020 ST020(string idOperatore, int idUfficio, 
             string comuneIstat,
             string codiceFiscale, 
@@ -886,6 +959,21 @@ namespace GalmeNo
             ReqRestrizioniAccesso restr = new ReqRestrizioniAccesso(idOperatore, idUfficio, motivoRichiesta);
 
             return CallST020(restr, req);
+        }
+
+        public RespST021 ST021_CodiceFiscale(string comuneIstat, string codiceFiscale)
+        {
+            // ST021 and ST022 set credentials only and no restrictions.
+            ReqST021_CodiceFiscale req = new ReqST021_CodiceFiscale(comuneIstat, codiceFiscale);
+
+            return CallST021(req);
+        }
+
+        public RespST022 ST022_CodiceFiscale(string comuneIstat, string codiceFiscale)
+        {
+            ReqST022_CodiceFiscale req = new ReqST022_CodiceFiscale(comuneIstat, codiceFiscale);
+
+            return CallST022(req);
         }
 
         public RespST025 ST025_CodiceFiscale(

@@ -11,6 +11,276 @@ namespace GalmeNo {
     // ANAGRAFE NAZIONALE POPOLAZIONE (SINGOLO)
     ////////////////////////////////
 
+    // ANPR - ST001 (per CodiceFiscale)
+    class ReqST001_CodiceFiscale : ReqBaseRestrictions {
+        /// <summary>
+        /// Takes the same shape as ReqST010_CodiceFiscale, under the operation code ST001.
+        /// </summary>
+        public ReqST001_CodiceFiscale(string comuneIstat, string codiceFiscale) {
+            criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST001 (per Generalita)
+    class ReqST001_Generalita : ReqBaseRestrictions {
+        public ReqST001_Generalita(string comuneIstat, Generalita generalita) {
+            criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST001 (per Id)
+    class ReqST001_IdANPR : ReqBaseRestrictions {
+        public ReqST001_IdANPR(string comuneIstat, string idANPR) {
+            criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST002 (per CodiceFiscale)
+    class ReqST002_CodiceFiscale : ReqBaseRestrictions {
+        /// <summary>
+        /// Takes the same shape as ReqST010_CodiceFiscale, under the operation code ST002.
+        /// </summary>
+        public ReqST002_CodiceFiscale(string comuneIstat, string codiceFiscale) {
+            criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST002 (per Generalita)
+    class ReqST002_Generalita : ReqBaseRestrictions {
+        public ReqST002_Generalita(string comuneIstat, Generalita generalita) {
+            criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST002 (per Id)
+    class ReqST002_IdANPR : ReqBaseRestrictions {
+        public ReqST002_IdANPR(string comuneIstat, string idANPR) {
+            criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST003 (per CodiceFiscale)
+    class ReqST003_CodiceFiscale : ReqBaseRestrictions {
+        /// <summary>
+        /// Takes the same shape as ReqST010_CodiceFiscale, under the operation code ST003.
+        /// </summary>
+        public ReqST003_CodiceFiscale(string comuneIstat, string codiceFiscale) {
+            criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST003 (per Generalita)
+    class ReqST003_Generalita : ReqBaseRestrictions {
+        public ReqST003_Generalita(string comuneIstat, Generalita generalita) {
+            criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST003 (per Id)
+    class ReqST003_IdANPR : ReqBaseRestrictions {
+        public ReqST003_IdANPR(string comuneIstat, string idANPR) {
+            criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST004 (per CodiceFiscale)
+    class ReqST004_CodiceFiscale : ReqBaseRestrictions {
+        /// <summary>
+        /// Takes the same shape as ReqST010_CodiceFiscale, under the operation code ST004.
+        /// </summary>
+        public ReqST004_CodiceFiscale(string comuneIstat, string codiceFiscale) {
+            criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST004 (per Generalita)
+    class ReqST004_Generalita : ReqBaseRestrictions {
+        public ReqST004_Generalita(string comuneIstat, Generalita generalita) {
+            criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST004 (per Id)
+    class ReqST004_IdANPR : ReqBaseRestrictions {
+        public ReqST004_IdANPR(string comuneIstat, string idANPR) {
+            criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST005 (per CodiceFiscale)
+    class ReqST005_CodiceFiscale : ReqBaseRestrictions {
+        /// <summary>
+        /// Takes the same shape as ReqST010_CodiceFiscale, under the operation code ST005.
+        /// </summary>
+        public ReqST005_CodiceFiscale(string comuneIstat, string codiceFiscale) {
+            criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST005 (per Generalita)
+    class ReqST005_Generalita : ReqBaseRestrictions {
+        public ReqST005_Generalita(string comuneIstat, Generalita generalita) {
+            criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST005 (per Id)
+    class ReqST005_IdANPR : ReqBaseRestrictions {
+        public ReqST005_IdANPR(string comuneIstat, string idANPR) {
+            criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST006 (per CodiceFiscale)
+    class ReqST006_CodiceFiscale : ReqBaseRestrictions {
+        /// <summary>
+        /// Takes the same shape as ReqST010_CodiceFiscale, under the operation code ST006.
+        /// </summary>
+        public ReqST006_CodiceFiscale(string comuneIstat, string codiceFiscale) {
+            criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST006 (per Generalita)
+    class ReqST006_Generalita : ReqBaseRestrictions {
+        public ReqST006_Generalita(string comuneIstat, Generalita generalita) {
+            criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST006 (per Id)
+    class ReqST006_IdANPR : ReqBaseRestrictions {
+        public ReqST006_IdANPR(string comuneIstat, string idANPR) {
+            criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST007 (per CodiceFiscale)
+    class ReqST007_CodiceFiscale : ReqBaseRestrictions {
+        /// <summary>
+        /// Takes the same shape as ReqST010_CodiceFiscale, under the operation code ST007.
+        /// </summary>
+        public ReqST007_CodiceFiscale(string comuneIstat, string codiceFiscale) {
+            criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST007 (per Generalita)
+    class ReqST007_Generalita : ReqBaseRestrictions {
+        public ReqST007_Generalita(string comuneIstat, Generalita generalita) {
+            criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST007 (per Id)
+    class ReqST007_IdANPR : ReqBaseRestrictions {
+        public ReqST007_IdANPR(string comuneIstat, string idANPR) {
+            criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST008 (per CodiceFiscale)
+    class ReqST008_CodiceFiscale : ReqBaseRestrictions {
+        /// <summary>
+        /// Takes the same shape as ReqST010_CodiceFiscale, under the operation code ST008.
+        /// </summary>
+        public ReqST008_CodiceFiscale(string comuneIstat, string codiceFiscale) {
+            criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST008 (per Generalita)
+    class ReqST008_Generalita : ReqBaseRestrictions {
+        public ReqST008_Generalita(string comuneIstat, Generalita generalita) {
+            criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST008 (per Id)
+    class ReqST008_IdANPR : ReqBaseRestrictions {
+        public ReqST008_IdANPR(string comuneIstat, string idANPR) {
+            criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST009 (per CodiceFiscale)
+    class ReqST009_CodiceFiscale : ReqBaseRestrictions {
+        /// <summary>
+        /// Takes the same shape as ReqST010_CodiceFiscale, under the operation code ST009.
+        /// </summary>
+        public ReqST009_CodiceFiscale(string comuneIstat, string codiceFiscale) {
+            criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST009 (per Generalita)
+    class ReqST009_Generalita : ReqBaseRestrictions {
+        public ReqST009_Generalita(string comuneIstat, Generalita generalita) {
+            criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+
+    // ANPR - ST009 (per Id)
+    class ReqST009_IdANPR : ReqBaseRestrictions {
+        public ReqST009_IdANPR(string comuneIstat, string idANPR) {
+            criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
     // ANPR - Ricerca Soggetto (per CodiceFiscale)
     class ReqST010_CodiceFiscale : ReqBaseRestrictions {
         /// <summary>
