@@ -1294,8 +1294,9 @@ namespace GalmeNo
                 // The reply is decoded as UTF-8 whatever charset the gateway declares, unless it
                 // starts with a byte order mark, which StreamReader detects by default. A reply in
                 // another encoding would decode into wrong characters.
-                System.IO.StreamReader reader = new System.IO.StreamReader(
-                        serviceRequest.GetResponse().GetResponseStream(), encoding);
+                using System.Net.WebResponse serviceResponse = serviceRequest.GetResponse();
+                using System.IO.StreamReader reader = new System.IO.StreamReader(
+                        serviceResponse.GetResponseStream(), encoding);
 
                 string respData = reader.ReadToEnd();
 

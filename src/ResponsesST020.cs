@@ -25,13 +25,13 @@ namespace GalmeNo {
         }
 
         /// <summary>
-        /// T and Z are matched as literal characters, so the trailing Z causes no conversion from
-        /// UTC. AssumeLocal labels the parsed clock time as local instead. Fractional seconds or an
-        /// offset such as +01:00 fail and give MinValue.
+        /// T and Z are matched as literal characters, and the clock time is read as UTC, as the Z
+        /// says, and returned as UTC. Fractional seconds or an offset such as +01:00 fail and give
+        /// MinValue.
         /// </summary>
         private DateTime parseISODate(String date) {
             DateTime parsedDate;
-            if (!DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out parsedDate)) {
+            if (!DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out parsedDate)) {
                 parsedDate = DateTime.MinValue;
             }
 
@@ -63,7 +63,7 @@ namespace GalmeNo {
 
         private DateTime parseISODate(String date) {
             DateTime parsedDate;
-            if (!DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out parsedDate)) {
+            if (!DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out parsedDate)) {
                 parsedDate = DateTime.MinValue;
             }
 

@@ -25,7 +25,7 @@ namespace GalmeNo
     /// fractional seconds or offset. Any other form gives DateTime.MinValue.
     /// </summary>
     private DateTime parseISODate(string date) {
-      var isDate = DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out var dateResult);
+      var isDate = DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out var dateResult);
       return isDate ? dateResult : DateTime.MinValue;
     }
 

@@ -9,7 +9,8 @@ namespace GalmeNo.Tests
     public class RegistryTests : GatewayTests
     {
         private const string CfImpresa = "01234567890";
-        private static readonly DateTime Estrazione = new DateTime(2026, 12, 1, 10, 20, 30);
+        // The gateway's timestamps are UTC; the tests run in Europe/Rome (Backend.runsettings).
+        private static readonly DateTime Estrazione = new DateTime(2026, 12, 1, 10, 20, 30, DateTimeKind.Utc);
 
         public RegistryTests(GatewayFixture gateway) : base(gateway) {}
 
@@ -18,8 +19,10 @@ namespace GalmeNo.Tests
         {
             foreach (RespST012 r in new[] { client.ST012(Istat, Cf, Motivo), client.ST012_IdOperatore(Istat, Cf, Motivo, Op) })
             {
-                Assert.Equal("mario.rossi@pec.it", Assert.Single(r.indirizziDigitali).indirizzoDigitale);
-                Assert.Equal(Estrazione, r.dataEstrazioneAsDate());
+                RespIndirizzoDigitale indirizzo = Assert.Single(r.indirizziDigitali);
+                Assert.Equal("mario.rossi@pec.it", indirizzo.indirizzoDigitale);
+                Assert.Equal(Estrazione, r.dataEstrazioneAsDate().ToUniversalTime());
+                Assert.Equal(Estrazione, indirizzo.dataFineValiditaAsDate().ToUniversalTime());
             }
         }
 
@@ -27,7 +30,7 @@ namespace GalmeNo.Tests
         public void ST029_SubmitsAndRetrieves()
         {
             Assert.Equal("R29", client.ST029_Richiesta(Istat, new[] { Cf }, Motivo).idRichiesta);
-            Assert.Equal(Estrazione, Assert.Single(client.ST029_RecuperoDati(Istat, "R29").soggetti).dataEstrazioneAsDate());
+            Assert.Equal(Estrazione, Assert.Single(client.ST029_RecuperoDati(Istat, "R29").soggetti).dataEstrazioneAsDate().ToUniversalTime());
         }
 
         [Fact]
