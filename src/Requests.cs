@@ -471,7 +471,7 @@ namespace GalmeNo {
         public Crit_SIUSS_ProtDSUAnte2015 criteriRicerca { get; set; }
     }
 
-    // SIUSS - Ricerca DSU (per ProtDSU Dadal 2015)
+    // SIUSS - Ricerca DSU (per ProtDSU Dal 2015)
     class ReqST015_ProtDSUDal2015 : ReqBaseRestrictions2 {
         /// <summary>
         /// The whole protocol travels as one string, with no splitting or format check here.
@@ -538,7 +538,7 @@ namespace GalmeNo {
 
 
     ////////////////////////////////
-    // ANAGRAFAE NAZIONALE DEGLI INDIRIZZI DIGITALI
+    // ANAGRAFE NAZIONALE DEGLI INDIRIZZI DIGITALI
     ////////////////////////////////
 
 
