@@ -1298,9 +1298,7 @@ namespace GalmeNo
                 using System.IO.StreamReader reader = new System.IO.StreamReader(
                         serviceResponse.GetResponseStream(), encoding);
 
-                string respData = reader.ReadToEnd();
-
-                return respData;
+                return reader.ReadToEnd();
             }
             catch (System.Net.WebException e)
             {
